@@ -1,0 +1,15 @@
+namespace App.DriverMetadata
+{
+    static class AssemblyInfo
+    {
+        internal const string Company = "Brimeto Inc.";
+        internal const string SdkName = "Brimeto Precision SDK";
+        internal const string CopyrightNotice = "Copyright (c) 2024, Brimeto Inc.";
+        /// <summary>
+        /// Kept equal to DriverInformation.Version so reported and file versions agree.
+        /// </summary>
+        internal const string FileVersion = "2025.1.28484.68";
+
+        internal const string ProductVersion = "2025.1.28484.68";
+    }
+}
