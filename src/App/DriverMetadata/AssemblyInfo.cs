@@ -1,3 +1,12 @@
+using System.Reflection;
+using App.DriverMetadata;
+
+[assembly: AssemblyCompany(AssemblyInfo.Company)]
+[assembly: AssemblyProduct(AssemblyInfo.SdkName)]
+[assembly: AssemblyCopyright(AssemblyInfo.CopyrightNotice)]
+[assembly: AssemblyFileVersion(AssemblyInfo.FileVersion)]
+[assembly: AssemblyInformationalVersion(AssemblyInfo.ProductVersion)]
+
 namespace App.DriverMetadata
 {
     static class AssemblyInfo

@@ -1,5 +1,4 @@
 using System;
-using Brimeto.Ssi.Core;
 
 namespace Brimeto.Ssi.Driver.CarpoBased.Driver.BIMRobotic {
     class DriverMetadata : IDriverInformation {
