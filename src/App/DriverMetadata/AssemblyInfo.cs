@@ -15,7 +15,7 @@ namespace App.DriverMetadata
         internal const string SdkName = "Brimeto Precision SDK";
         internal const string CopyrightNotice = "Copyright (c) 2024, Brimeto Inc.";
         /// <summary>
-        /// Kept equal to DriverInformation.Version so reported and file versions agree.
+        /// Also reported as DriverInformation.Version, so reported and file versions agree.
         /// </summary>
         internal const string FileVersion = "2025.1.28484.68";
 

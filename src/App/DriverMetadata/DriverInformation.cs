@@ -21,7 +21,7 @@ namespace App.DriverMetadata
 
         public string Version
         {
-            get { return "2025.1.28484.68"; }
+            get { return AssemblyInfo.FileVersion; }
         }
 
         public string Copyright
